@@ -48,5 +48,15 @@ namespace Expression.Blend.SampleData.SampleDataSource
             }
         }
     }
+
+    public class Item
+    {
+        public string Property1 { get; set; }
+        public bool Property2 { get; set; }
+    }
+
+    public class ItemCollection : System.Collections.ObjectModel.ObservableCollection<Item>
+    {
+    }
 #endif
 }
