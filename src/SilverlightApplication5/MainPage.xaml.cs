@@ -19,12 +19,12 @@ namespace SilverlightApplication5
         {
             GridViewCell cell = container as GridViewCell;
 
-            // Null when the container is not a GridViewCell.
+            // Null when the container is not a GridViewCell or its content is not a check box.
             System.Windows.Controls.CheckBox templateCheck = cell != null ? cell.Content as System.Windows.Controls.CheckBox : null;
 
-            // A ticked box gets UnCheckedTooltipTemplate; a missing cell, empty content, or an
-            // unticked or indeterminate box falls through to CheckedTooltipTemplate.
-            if((cell != null) && (cell.Content != null) && (templateCheck.IsChecked == true))
+            // A ticked box gets UnCheckedTooltipTemplate; a missing cell, content that is no check box,
+            // or an unticked or indeterminate box falls through to CheckedTooltipTemplate.
+            if((cell != null) && (templateCheck != null) && (templateCheck.IsChecked == true))
             {
                 return UnCheckedTooltipTemplate;
             }
