@@ -20,7 +20,7 @@ namespace SilverlightApplication5
             GridViewCell cell = container as GridViewCell;
 
             // Null when the container is not a GridViewCell or its content is not a check box.
-            System.Windows.Controls.CheckBox templateCheck = cell != null ? cell.Content as System.Windows.Controls.CheckBox : null;
+            CheckBox templateCheck = cell != null ? cell.Content as CheckBox : null;
 
             // A ticked box gets UnCheckedTooltipTemplate; a missing cell, content that is no check box,
             // or an unticked or indeterminate box falls through to CheckedTooltipTemplate.
