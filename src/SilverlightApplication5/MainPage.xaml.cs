@@ -46,7 +46,7 @@ namespace SilverlightApplication5
         private void CheckBox_Click(object sender, RoutedEventArgs e)
         {
             CheckBox selectAll = sender as CheckBox;
-            GridViewDataControl dock = selectAll.ParentOfType<GridViewDataControl>();
+            GridViewDataControl grid = selectAll.ParentOfType<GridViewDataControl>();
 
             // Only an explicit false shows "Check All"; the indeterminate (null) state takes the
             // else branch and shows "Uncheck All".
