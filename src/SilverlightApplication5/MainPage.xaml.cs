@@ -24,7 +24,7 @@ namespace SilverlightApplication5
 
             // A ticked box gets UnCheckedTooltipTemplate; a missing cell, content that is no check box,
             // or an unticked or indeterminate box falls through to CheckedTooltipTemplate.
-            if((cell != null) && (templateCheck != null) && (templateCheck.IsChecked == true))
+            if((templateCheck != null) && (templateCheck.IsChecked == true))
             {
                 return UnCheckedTooltipTemplate;
             }
